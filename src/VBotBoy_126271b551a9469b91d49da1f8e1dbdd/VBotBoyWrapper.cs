@@ -3,10 +3,8 @@ using Varwin.Public;
 
 namespace Varwin.Types.VBotBoy_a2e7c1cc65df40a5bdc71204974dd1f1
 {
-	public class VBotBoyWrapper : Wrapper
+	public partial class VBotBoyWrapper : Wrapper
 	{
-		public readonly VarwinObjectDescriptor VarwinObjectDescriptor;
-		public readonly Varwin.Public.VarwinBot VarwinBot_7da301c9;
 	
 		#region Field.Varwin/Bot.MethodAction.SayTextWith
 		

@@ -27,7 +27,7 @@ namespace Varwin.Types.VBotBoy_a2e7c1cc65df40a5bdc71204974dd1f1
         public void VarwinBot_7da301c9_SetMinObjectDistance([SourceTypeContainer(typeof(Single))] dynamic objectDistance)
         {
             dynamic __converted_objectDistance = null;
-            if (!Validation.ValidateAndConvert(objectDistance, typeof(Single), ref __converted_objectDistance))
+            if (!Validation.ValidateAndConvert(objectDistance, typeof(Single), out __converted_objectDistance))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, objectDistance, nameof(VarwinBot_7da301c9_SetMinObjectDistance), 0));
                 return;

@@ -50,19 +50,19 @@ namespace Varwin.Types.VBotBoy_a2e7c1cc65df40a5bdc71204974dd1f1
             dynamic __converted_rotationDirection = default;
             dynamic __converted_time = default;
 
-            if (!Validation.ValidateAndConvert(angle, typeof(float), ref __converted_angle))
+            if (!Validation.ValidateAndConvert(angle, typeof(float), out __converted_angle))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, angle, "VarwinBot_7da301c9_RotateForDegrees", 0));
                 return;
             }
 
-            if (!Validation.ValidateAndConvert(rotationDirection, typeof(VarwinBot.RotationDirection), ref __converted_rotationDirection))
+            if (!Validation.ValidateAndConvert(rotationDirection, typeof(VarwinBot.RotationDirection), out __converted_rotationDirection))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, rotationDirection, "VarwinBot_7da301c9_RotateForDegrees", 1));
                 return;
             }
 
-            if (!Validation.ValidateAndConvert(time, typeof(float), ref __converted_time))
+            if (!Validation.ValidateAndConvert(time, typeof(float), out __converted_time))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, time, "VarwinBot_7da301c9_RotateForDegrees", 2));
                 return;

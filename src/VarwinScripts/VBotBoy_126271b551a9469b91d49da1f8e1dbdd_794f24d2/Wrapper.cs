@@ -67,7 +67,7 @@ DynamicValueDictionary.Set($"Varwin.Public.VarwinBot.TextBubbleHideType.Never", 
         public void VarwinBot_7da301c9_SetMaxTraversableSlope([SourceTypeContainer(typeof(float))]dynamic slope)
         {
 			dynamic __converted_slope = null;
-			if (!Validation.ValidateAndConvert(slope, typeof(float), ref __converted_slope))
+			if (!Validation.ValidateAndConvert(slope, typeof(float), out __converted_slope))
 			{
 				Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, slope, "VarwinBot_7da301c9_SetMaxTraversableSlope", 0));
 				return;
@@ -83,7 +83,7 @@ DynamicValueDictionary.Set($"Varwin.Public.VarwinBot.TextBubbleHideType.Never", 
         public void VarwinBot_7da301c9_SetMaxStepHeight([SourceTypeContainer(typeof(float))]dynamic stepHeight)
         {
 			dynamic __converted_stepHeight = null;
-			if (!Validation.ValidateAndConvert(stepHeight, typeof(float), ref __converted_stepHeight))
+			if (!Validation.ValidateAndConvert(stepHeight, typeof(float), out __converted_stepHeight))
 			{
 				Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, stepHeight, "VarwinBot_7da301c9_SetMaxStepHeight", 0));
 				return;

@@ -20,19 +20,19 @@ namespace Varwin.Types.VBotBoy_a2e7c1cc65df40a5bdc71204974dd1f1
             [SourceTypeContainer(typeof(float))]
             dynamic distance)
         {
-            if (!Validation.ValidateAndConvert(movementDirection, out dynamic __converted_movementDirection, typeof(VarwinBot.MovementDirection)))
+            if (!Validation.ValidateAndConvert(movementDirection, typeof(VarwinBot.MovementDirection), out dynamic __converted_movementDirection))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, movementDirection, "VarwinBot_7da301c9_MoveForMeters", 0));
                 return;
             }
 
-            if (!Validation.ValidateAndConvert(movementPace, out dynamic __converted_movementPace, typeof(VarwinBot.MovementPace)))
+            if (!Validation.ValidateAndConvert(movementPace, typeof(VarwinBot.MovementPace), out dynamic __converted_movementPace))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, movementPace, "VarwinBot_7da301c9_MoveForMeters", 1));
                 return;
             }
 
-            if (!Validation.ValidateAndConvert(distance, out dynamic __converted_distance, typeof(float)))
+            if (!Validation.ValidateAndConvert(distance, typeof(float), out dynamic __converted_distance))
             {
                 Debug.LogError(TypeValidationUtils.GetMethodValidateError(this, distance, "VarwinBot_7da301c9_MoveForMeters", 2));
                 return;
