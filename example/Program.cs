@@ -49,11 +49,11 @@ void Run(string action, Action call)
 	Console.WriteLine($"  bot told: {bot.LastCommand}");
 }
 
-// A value-list item, as the logic hands it on from the list the wrapper registered.
-object Item(string key) => DynamicValueDictionary.Get($"Varwin.Public.VarwinBot.{key}");
-
 public partial class Program
 {
+	// A value-list item, as the logic hands it on from the list the wrapper registered.
+	public static object Item(string key) => DynamicValueDictionary.Get($"Varwin.Public.VarwinBot.{key}");
+
 	// The VBotBoy prefab: its descriptor lists the bot's components under the names the wrapper looks them up by.
 	public static VBotBoyWrapper CreateBot()
 	{

@@ -16,8 +16,6 @@ namespace VBotBoy.Tests
 		// The bot on the object, found apart from the wrapper's own binding.
 		private VarwinBot Bot => _wrapper.GetGameObject().GetComponent<VarwinBot>();
 
-		private static object Item(string key) => DynamicValueDictionary.Get($"Varwin.Public.VarwinBot.{key}");
-
 		private static string LoggedBy(Action action)
 		{
 			var standardError = Console.Error;
@@ -73,22 +71,22 @@ namespace VBotBoy.Tests
 		{
 			_wrapper.VarwinBot_7da301c9_SetShowTextBubble(false);
 			Assert.Equal("SetShowTextBubble(False)", Bot.LastCommand);
-			_wrapper.VarwinBot_7da301c9_SetShowTextBubbleHideType(Item("TextBubbleHideType.Never"));
+			_wrapper.VarwinBot_7da301c9_SetShowTextBubbleHideType(Program.Item("TextBubbleHideType.Never"));
 			Assert.Equal("SetShowTextBubbleHideType(Never)", Bot.LastCommand);
 		}
 
 		[Fact]
 		public void MovingReachesTheBotAndTargetReachedReachesTheSubscriber()
 		{
-			_wrapper.VarwinBot_7da301c9_MoveInfinite(Item("MovementDirection.Left"), Item("MovementPace.Run"));
+			_wrapper.VarwinBot_7da301c9_MoveInfinite(Program.Item("MovementDirection.Left"), Program.Item("MovementPace.Run"));
 			Assert.Equal("MoveInfinite(Left, Run)", Bot.LastCommand);
-			_wrapper.VarwinBot_7da301c9_MoveForMeters(Item("MovementDirection.Backward"), Item("MovementPace.Walk"), 2.5);
+			_wrapper.VarwinBot_7da301c9_MoveForMeters(Program.Item("MovementDirection.Backward"), Program.Item("MovementPace.Walk"), 2.5);
 			Assert.Equal("MoveForMeters(Backward, Walk, 2.5)", Bot.LastCommand);
 
 			Wrapper reached = null;
 			_wrapper.VarwinBot_7da301c9_BotTargetReached += target => reached = target;
 			var door = new Wrapper(new GameObject("Door"));
-			_wrapper.VarwinBot_7da301c9_MoveTowardsObject(Item("MovementPace.Run"), door);
+			_wrapper.VarwinBot_7da301c9_MoveTowardsObject(Program.Item("MovementPace.Run"), door);
 			Assert.Equal("MoveTowardsObject(Run, Door)", Bot.LastCommand);
 			Assert.Same(door, reached);
 
@@ -103,7 +101,7 @@ namespace VBotBoy.Tests
 			_wrapper.VarwinBot_7da301c9_BotPathPointReached += (id, point) => reached.Add((id, point));
 			var first = new Wrapper(new GameObject("Point A"));
 			var second = new Wrapper(new GameObject("Point B"));
-			_wrapper.VarwinBot_7da301c9_MoveByPathSimple(Item("MovementPace.Walk"), new List<Wrapper> { first, second });
+			_wrapper.VarwinBot_7da301c9_MoveByPathSimple(Program.Item("MovementPace.Walk"), new List<Wrapper> { first, second });
 			Assert.Equal("MoveByPathSimple(Walk, [Point A, Point B])", Bot.LastCommand);
 			Assert.Equal(new[] { (0, first), (1, second) }, reached);
 
@@ -116,7 +114,7 @@ namespace VBotBoy.Tests
 		[Fact]
 		public void RotatingReachesTheBot()
 		{
-			_wrapper.VarwinBot_7da301c9_RotateForDegrees(90, Item("RotationDirection.Counterclockwise"), 1.5);
+			_wrapper.VarwinBot_7da301c9_RotateForDegrees(90, Program.Item("RotationDirection.Counterclockwise"), 1.5);
 			Assert.Equal("RotateForDegrees(90, Counterclockwise, 1.5)", Bot.LastCommand);
 		}
 
@@ -134,8 +132,8 @@ namespace VBotBoy.Tests
 		[Fact]
 		public void AValueThatCannotConvertIsLoggedWithMethodAndIndexAndTheBotIsNotTold()
 		{
-			Assert.Contains("VarwinBot_7da301c9_MoveForMeters: argument 2", LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveForMeters(Item("MovementDirection.Forward"), Item("MovementPace.Walk"), "far")));
-			Assert.Contains("VarwinBot_7da301c9_MoveInfinite: argument 1", LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveInfinite(Item("MovementDirection.Forward"), "Run")));
+			Assert.Contains("VarwinBot_7da301c9_MoveForMeters: argument 2", LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveForMeters(Program.Item("MovementDirection.Forward"), Program.Item("MovementPace.Walk"), "far")));
+			Assert.Contains("VarwinBot_7da301c9_MoveInfinite: argument 1", LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveInfinite(Program.Item("MovementDirection.Forward"), "Run")));
 			Assert.Contains("VarwinBot_7da301c9_SetShowTextBubble: argument 0", LoggedBy(() => _wrapper.VarwinBot_7da301c9_SetShowTextBubble(null)));
 			Assert.Null(Bot.LastCommand);
 		}
@@ -143,7 +141,7 @@ namespace VBotBoy.Tests
 		[Fact]
 		public void AnExceptionInsideTheBotsCallIsLoggedNotThrown()
 		{
-			var logged = LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveByPathSimple(Item("MovementPace.Walk"), null));
+			var logged = LoggedBy(() => _wrapper.VarwinBot_7da301c9_MoveByPathSimple(Program.Item("MovementPace.Walk"), null));
 			Assert.StartsWith("VBotBoy: ", logged);
 		}
 	}
