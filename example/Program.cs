@@ -61,11 +61,13 @@ public partial class Program
 		var descriptor = gameObject.AddComponent<VarwinObjectDescriptor>();
 		gameObject.AddComponent<VarwinObject>();
 		void List(string name, Component component) => descriptor.Components.Add(new VarwinObjectDescriptor.ComponentReference { Name = name, Component = component });
+		// The engine allows one graphic per object, so each image and text has an object of its own.
+		void Graphic<T>(string name) where T : Component, new() => List(name, new GameObject(name).AddComponent<T>());
 		List("VarwinBot_7da301c9", gameObject.AddComponent<VarwinBot>());
-		List("Image_cd0cce99", gameObject.AddComponent<Image>());
-		List("TextMeshPro_45a195f7", gameObject.AddComponent<TextMeshPro>());
-		List("TextMeshPro_07d5e4ad", gameObject.AddComponent<TextMeshPro>());
-		List("Image_e7822fff", gameObject.AddComponent<Image>());
+		Graphic<Image>("Image_cd0cce99");
+		Graphic<TextMeshPro>("TextMeshPro_45a195f7");
+		Graphic<TextMeshPro>("TextMeshPro_07d5e4ad");
+		Graphic<Image>("Image_e7822fff");
 		List("VarwinBotTextBubble_c5427e02", gameObject.AddComponent<VarwinBotTextBubble>());
 		List("NetworkObject_0", gameObject.AddComponent<NetworkObject>());
 		List("NetworkVarwinBot_0", gameObject.AddComponent<NetworkVarwinBot>());
